@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using LocalizeableComponentModel;
 using Xunit;
 
 namespace LocalizeableComponentModel.Tests
