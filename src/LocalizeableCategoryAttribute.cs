@@ -16,7 +16,7 @@ namespace LocalizeableComponentModel
         /// <param name="resx">the resource type included in the dll which localizes this component.</param>
         public LocalizeableCategoryAttribute(string key, System.Type resx)
             : base((string)resx.GetProperty(key, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public)
-                    .GetValue((object)resx))
+                    .GetValue(resx))
         {
         }
 
